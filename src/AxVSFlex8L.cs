@@ -11,6 +11,84 @@ namespace AxVSFlex8L {
     /// </summary>
     public partial class AxVSFlexGrid : System.Windows.Forms.AxHost {
 
+        private VSFlex8L.IVSFlexGrid ocx;
+
+        private _IVSFlexGridEvents_OLEDragOverEventHandler ab;
+
+        private _IVSFlexGridEvents_OLEDragDropEventHandler ac;
+
+        private _IVSFlexGridEvents_OLESetCustomDataObjectEventHandler ad;
+
+        private _IVSFlexGridEvents_CellChangedEventHandler ae;
+
+        private _IVSFlexGridEvents_BeforeMoveRowEventHandler af;
+
+        private _IVSFlexGridEvents_AfterMoveRowEventHandler ag;
+
+        private _IVSFlexGridEvents_SetupEditWindowEventHandler ah;
+
+        private _IVSFlexGridEvents_SetupEditStyleEventHandler ai;
+
+        private System.EventHandler aj;
+
+        private System.EventHandler ak;
+
+        private _IVSFlexGridEvents_KeyDownEventHandler al;
+
+        private _IVSFlexGridEvents_KeyPressEventHandler am;
+
+        private _IVSFlexGridEvents_KeyUpEventHandler an;
+
+        private _IVSFlexGridEvents_MouseDownEventHandler ao;
+
+        private _IVSFlexGridEvents_MouseMoveEventHandler ap;
+
+        private _IVSFlexGridEvents_MouseUpEventHandler aq;
+
+        private System.EventHandler ar;
+
+        private System.EventHandler at;
+
+        private System.EventHandler au;
+
+        private System.EventHandler av;
+
+        private _IVSFlexGridEvents_BeforeMouseDownEventHandler aw;
+
+        private _IVSFlexGridEvents_BeforeRowColChangeEventHandler ax;
+
+        private _IVSFlexGridEvents_AfterRowColChangeEventHandler ay;
+
+        private _IVSFlexGridEvents_BeforeSelChangeEventHandler az;
+
+        private _IVSFlexGridEvents_AfterSelChangeEventHandler ba;
+
+        private _IVSFlexGridEvents_BeforeScrollEventHandler bb;
+
+        private _IVSFlexGridEvents_AfterScrollEventHandler bc;
+
+        private _IVSFlexGridEvents_CompareEventHandler bd;
+
+        private _IVSFlexGridEvents_BeforeSortEventHandler be;
+
+        private _IVSFlexGridEvents_AfterSortEventHandler bf;
+
+        private _IVSFlexGridEvents_BeforeMoveColumnEventHandler bg;
+
+        private _IVSFlexGridEvents_AfterMoveColumnEventHandler bh;
+
+        private _IVSFlexGridEvents_BeforeUserResizeEventHandler bi;
+
+        private _IVSFlexGridEvents_AfterUserResizeEventHandler bj;
+
+        private _IVSFlexGridEvents_BeforeCollapseEventHandler bk;
+
+        private _IVSFlexGridEvents_AfterCollapseEventHandler bl;
+
+        public AxVSFlexGrid() :
+                base("0f026c11-5a66-4c2b-87b5-88ddebae72a1") {
+        }
+
         /// <summary>
         /// Each event stores its handlers in its own delegate field. Adding and removing go
         /// straight to that field, so removing a handler that was never added does nothing.
@@ -425,6 +503,14 @@ namespace AxVSFlex8L {
             // The unboxing cast requires the control to return a boxed int. A null or differently
             // typed return throws here.
             return (int)method.Invoke(this.ocx, args);
+        }
+
+        protected override void AttachInterfaces() {
+            try {
+                this.ocx = ((VSFlex8L.IVSFlexGrid)(this.GetOcx()));
+            }
+            catch (System.Exception ) {
+            }
         }
     }
 }
