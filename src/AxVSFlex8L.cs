@@ -13,6 +13,10 @@ namespace AxVSFlex8L {
 
         private VSFlex8L.IVSFlexGrid ocx;
 
+        private AxVSFlexGridEventMulticaster eventMulticaster;
+
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+
         private _IVSFlexGridEvents_OLEDragOverEventHandler ab;
 
         private _IVSFlexGridEvents_OLEDragDropEventHandler ac;
@@ -505,11 +509,244 @@ namespace AxVSFlex8L {
             return (int)method.Invoke(this.ocx, args);
         }
 
+        protected override void CreateSink() {
+            try {
+                this.eventMulticaster = new AxVSFlexGridEventMulticaster(this);
+                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(VSFlex8L._IVSFlexGridEvents));
+            }
+            catch (System.Exception ) {
+            }
+        }
+
+        protected override void DetachSink() {
+            try {
+                this.cookie.Disconnect();
+            }
+            catch (System.Exception ) {
+            }
+        }
+
         protected override void AttachInterfaces() {
             try {
                 this.ocx = ((VSFlex8L.IVSFlexGrid)(this.GetOcx()));
             }
             catch (System.Exception ) {
+            }
+        }
+
+        internal void RaiseOnOLEDragOver(object sender, _IVSFlexGridEvents_OLEDragOverEvent e) {
+            if ((this.ab != null)) {
+                this.ab(sender, e);
+            }
+        }
+
+        internal void RaiseOnOLEDragDrop(object sender, _IVSFlexGridEvents_OLEDragDropEvent e) {
+            if ((this.ac != null)) {
+                this.ac(sender, e);
+            }
+        }
+
+        internal void RaiseOnOLESetCustomDataObject(object sender, _IVSFlexGridEvents_OLESetCustomDataObjectEvent e) {
+            if ((this.ad != null)) {
+                this.ad(sender, e);
+            }
+        }
+
+        internal void RaiseOnCellChanged(object sender, _IVSFlexGridEvents_CellChangedEvent e) {
+            if ((this.ae != null)) {
+                this.ae(sender, e);
+            }
+        }
+
+        internal void RaiseOnBeforeMoveRow(object sender, _IVSFlexGridEvents_BeforeMoveRowEvent e) {
+            if ((this.af != null)) {
+                this.af(sender, e);
+            }
+        }
+
+        internal void RaiseOnAfterMoveRow(object sender, _IVSFlexGridEvents_AfterMoveRowEvent e) {
+            if ((this.ag != null)) {
+                this.ag(sender, e);
+            }
+        }
+
+        internal void RaiseOnSetupEditWindow(object sender, _IVSFlexGridEvents_SetupEditWindowEvent e) {
+            if ((this.ah != null)) {
+                this.ah(sender, e);
+            }
+        }
+
+        internal void RaiseOnSetupEditStyle(object sender, _IVSFlexGridEvents_SetupEditStyleEvent e) {
+            if ((this.ai != null)) {
+                this.ai(sender, e);
+            }
+        }
+
+        internal void RaiseOnClickEvent(object sender, System.EventArgs e) {
+            if ((this.aj != null)) {
+                this.aj(sender, e);
+            }
+        }
+
+        internal void RaiseOnDblClick(object sender, System.EventArgs e) {
+            if ((this.ak != null)) {
+                this.ak(sender, e);
+            }
+        }
+
+        internal void RaiseOnKeyDownEvent(object sender, _IVSFlexGridEvents_KeyDownEvent e) {
+            if ((this.al != null)) {
+                this.al(sender, e);
+            }
+        }
+
+        internal void RaiseOnKeyPressEvent(object sender, _IVSFlexGridEvents_KeyPressEvent e) {
+            if ((this.am != null)) {
+                this.am(sender, e);
+            }
+        }
+
+        internal void RaiseOnKeyUpEvent(object sender, _IVSFlexGridEvents_KeyUpEvent e) {
+            if ((this.an != null)) {
+                this.an(sender, e);
+            }
+        }
+
+        internal void RaiseOnMouseDownEvent(object sender, _IVSFlexGridEvents_MouseDownEvent e) {
+            if ((this.ao != null)) {
+                this.ao(sender, e);
+            }
+        }
+
+        internal void RaiseOnMouseMoveEvent(object sender, _IVSFlexGridEvents_MouseMoveEvent e) {
+            if ((this.ap != null)) {
+                this.ap(sender, e);
+            }
+        }
+
+        internal void RaiseOnMouseUpEvent(object sender, _IVSFlexGridEvents_MouseUpEvent e) {
+            if ((this.aq != null)) {
+                this.aq(sender, e);
+            }
+        }
+
+        internal void RaiseOnSelChange(object sender, System.EventArgs e) {
+            if ((this.ar != null)) {
+                this.ar(sender, e);
+            }
+        }
+
+        internal void RaiseOnRowColChange(object sender, System.EventArgs e) {
+            if ((this.at != null)) {
+                this.at(sender, e);
+            }
+        }
+
+        internal void RaiseOnEnterCell(object sender, System.EventArgs e) {
+            if ((this.au != null)) {
+                this.au(sender, e);
+            }
+        }
+
+        internal void RaiseOnLeaveCell(object sender, System.EventArgs e) {
+            if ((this.av != null)) {
+                this.av(sender, e);
+            }
+        }
+
+        internal void RaiseOnBeforeMouseDown(object sender, _IVSFlexGridEvents_BeforeMouseDownEvent e) {
+            if ((this.aw != null)) {
+                this.aw(sender, e);
+            }
+        }
+
+        internal void RaiseOnBeforeRowColChange(object sender, _IVSFlexGridEvents_BeforeRowColChangeEvent e) {
+            if ((this.ax != null)) {
+                this.ax(sender, e);
+            }
+        }
+
+        internal void RaiseOnAfterRowColChange(object sender, _IVSFlexGridEvents_AfterRowColChangeEvent e) {
+            if ((this.ay != null)) {
+                this.ay(sender, e);
+            }
+        }
+
+        internal void RaiseOnBeforeSelChange(object sender, _IVSFlexGridEvents_BeforeSelChangeEvent e) {
+            if ((this.az != null)) {
+                this.az(sender, e);
+            }
+        }
+
+        internal void RaiseOnAfterSelChange(object sender, _IVSFlexGridEvents_AfterSelChangeEvent e) {
+            if ((this.ba != null)) {
+                this.ba(sender, e);
+            }
+        }
+
+        internal void RaiseOnBeforeScroll(object sender, _IVSFlexGridEvents_BeforeScrollEvent e) {
+            if ((this.bb != null)) {
+                this.bb(sender, e);
+            }
+        }
+
+        internal void RaiseOnAfterScroll(object sender, _IVSFlexGridEvents_AfterScrollEvent e) {
+            if ((this.bc != null)) {
+                this.bc(sender, e);
+            }
+        }
+
+        internal void RaiseOnCompare(object sender, _IVSFlexGridEvents_CompareEvent e) {
+            if ((this.bd != null)) {
+                this.bd(sender, e);
+            }
+        }
+
+        internal void RaiseOnBeforeSort(object sender, _IVSFlexGridEvents_BeforeSortEvent e) {
+            if ((this.be != null)) {
+                this.be(sender, e);
+            }
+        }
+
+        internal void RaiseOnAfterSort(object sender, _IVSFlexGridEvents_AfterSortEvent e) {
+            if ((this.bf != null)) {
+                this.bf(sender, e);
+            }
+        }
+
+        internal void RaiseOnBeforeMoveColumn(object sender, _IVSFlexGridEvents_BeforeMoveColumnEvent e) {
+            if ((this.bg != null)) {
+                this.bg(sender, e);
+            }
+        }
+
+        internal void RaiseOnAfterMoveColumn(object sender, _IVSFlexGridEvents_AfterMoveColumnEvent e) {
+            if ((this.bh != null)) {
+                this.bh(sender, e);
+            }
+        }
+
+        internal void RaiseOnBeforeUserResize(object sender, _IVSFlexGridEvents_BeforeUserResizeEvent e) {
+            if ((this.bi != null)) {
+                this.bi(sender, e);
+            }
+        }
+
+        internal void RaiseOnAfterUserResize(object sender, _IVSFlexGridEvents_AfterUserResizeEvent e) {
+            if ((this.bj != null)) {
+                this.bj(sender, e);
+            }
+        }
+
+        internal void RaiseOnBeforeCollapse(object sender, _IVSFlexGridEvents_BeforeCollapseEvent e) {
+            if ((this.bk != null)) {
+                this.bk(sender, e);
+            }
+        }
+
+        internal void RaiseOnAfterCollapse(object sender, _IVSFlexGridEvents_AfterCollapseEvent e) {
+            if ((this.bl != null)) {
+                this.bl(sender, e);
             }
         }
     }
