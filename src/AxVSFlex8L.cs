@@ -509,6 +509,14 @@ namespace AxVSFlex8L {
             return (int)method.Invoke(this.ocx, args);
         }
 
+        public virtual int get_FindRow(object item, object row, object col, object caseSensitive, object fullMatch) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FindRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int returnValue = this.ocx.get_FindRow(item, row, col, caseSensitive, fullMatch);
+            return returnValue;
+        }
+
         protected override void CreateSink() {
             try {
                 this.eventMulticaster = new AxVSFlexGridEventMulticaster(this);
