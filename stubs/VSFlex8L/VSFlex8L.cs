@@ -12,8 +12,6 @@ namespace VSFlex8L {
     public enum NodeTypeSettings {
         flexNTRoot = 0,
         flexNTParent = 1,
-        flexNTFirstChild = 2,
-        flexNTLastChild = 3,
         flexNTFirstSibling = 4,
         flexNTLastSibling = 5,
         flexNTNextSibling = 6,
@@ -35,11 +33,9 @@ namespace VSFlex8L {
 
     public enum CellPropertySettings {
         flexcpText = 0,
-        flexcpBackColor = 6,
     }
 
     public enum RowStatusSettings {
-        flexrsNew = 0,
         flexrsModified = 2,
     }
 
