@@ -7,19 +7,7 @@ namespace AxVSFlex8L.Tests {
     using Xunit;
 
     // The jobs that change the grid, through the wrapper's public members.
-    public class EditingTests {
-        const CellPropertySettings Text = CellPropertySettings.flexcpText;
-        readonly VSFlexGridClass control;
-        readonly AxVSFlexGrid grid;
-
-        public EditingTests() {
-            this.grid = Host.Create(out this.control);
-        }
-
-        object TextAt(int row, int col) {
-            return this.grid.get_Cell(Text, row, col, row, col);
-        }
-
+    public class EditingTests : Host {
         void Select(int row, int col, int rowSel, int colSel) {
             this.control.Row = row;
             this.control.Col = col;

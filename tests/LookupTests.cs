@@ -6,19 +6,7 @@ namespace AxVSFlex8L.Tests {
     using Xunit;
 
     // The jobs that read the grid and look things up, through the wrapper's public members.
-    public class LookupTests {
-        const CellPropertySettings Text = CellPropertySettings.flexcpText;
-        readonly VSFlexGridClass control;
-        readonly AxVSFlexGrid grid;
-
-        public LookupTests() {
-            this.grid = Host.Create(out this.control);
-        }
-
-        object TextAt(int row, int col) {
-            return this.grid.get_Cell(Text, row, col, row, col);
-        }
-
+    public class LookupTests : Host {
         [Fact]
         public void CellsAreWrittenAndReadByRangeOrAtTheCursor() {
             List<string> changed = new List<string>();
