@@ -28,6 +28,10 @@ namespace AxVSFlex8L.Tests {
             this.grid.Paste();
             Assert.Equal("a", this.TextAt(5, 3));
             Assert.Equal("d", this.TextAt(6, 4));
+            this.control.Clipboard = "x\r\n";
+            this.grid.Paste();
+            Assert.Equal("x", this.TextAt(5, 3));
+            Assert.Equal("c", this.TextAt(6, 3));
             this.Select(1, 1, 1, 2);
             this.grid.Cut();
             Assert.Equal("a\tb", this.control.Clipboard);

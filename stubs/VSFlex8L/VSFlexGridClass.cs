@@ -281,7 +281,8 @@ namespace VSFlex8L {
         }
 
         public void Paste() {
-            this.Fill(this.Row, this.Col, this.Clipboard.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None).Select(line => line.Split('\t')));
+            // Text copied from other programs ends with a line break, which ends the last line and adds none.
+            this.Fill(this.Row, this.Col, Regex.Replace(this.Clipboard, @"\r?\n\z", "").Split(new[] { "\r\n", "\n" }, StringSplitOptions.None).Select(line => line.Split('\t')));
         }
 
         public void FinishEditing(bool Cancel) {
