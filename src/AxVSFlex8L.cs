@@ -271,9 +271,7 @@ namespace AxVSFlex8L {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Aggregate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The interface result is cast to double. If it returns an object holding another
-            // numeric type, the unboxing cast throws InvalidCastException instead of converting.
-            double returnValue = ((double)(this.ocx.get_Aggregate(aggregate, row1, col1, row2, col2)));
+            double returnValue = this.ocx.get_Aggregate(aggregate, row1, col1, row2, col2);
             return returnValue;
         }
 
