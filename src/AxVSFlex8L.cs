@@ -1,9 +1,6 @@
 namespace AxVSFlex8L {
     using System.Reflection;
-    using System.Security.Permissions;
-    using System.Windows.Forms;
     using VSFlex8L;
-    using stdole;
 
     /// <summary>
     /// An AxHost wrapped ActiveX control using the class id {0f026c11-5a66-4c2b-87b5-88ddebae72a1}
